@@ -1,0 +1,459 @@
+namespace BrivaNor.Webservices.LA_Server {
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System;
+    
+
+    public partial class LAC_WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public event WS_DocsSync_GetRecordID_ListCompletedEventHandler WS_DocsSync_GetRecordID_ListCompleted {
+            add {
+                // Delegate.Combine adds the handler to the multicast delegate stored in az. Adding
+                // the same handler twice makes it run twice, and a null value leaves the list as
+                // it was.
+                this.az = ((WS_DocsSync_GetRecordID_ListCompletedEventHandler)(System.Delegate.Combine(this.az, value)));
+            }
+            remove {
+                // Delegate.Remove takes out the last matching entry. Removing a handler that was
+                // never added does nothing and does not throw.
+                this.az = ((WS_DocsSync_GetRecordID_ListCompletedEventHandler)(System.Delegate.Remove(this.az, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_DocsSync_Notify_LiteCompletedEventHandler WS_DocsSync_Notify_LiteCompleted {
+            add {
+                this.ba = ((WS_DocsSync_Notify_LiteCompletedEventHandler)(System.Delegate.Combine(this.ba, value)));
+            }
+            remove {
+                this.ba = ((WS_DocsSync_Notify_LiteCompletedEventHandler)(System.Delegate.Remove(this.ba, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_DocsSync_GetRecord_ListCompletedEventHandler WS_DocsSync_GetRecord_ListCompleted {
+            add {
+                this.bb = ((WS_DocsSync_GetRecord_ListCompletedEventHandler)(System.Delegate.Combine(this.bb, value)));
+            }
+            remove {
+                this.bb = ((WS_DocsSync_GetRecord_ListCompletedEventHandler)(System.Delegate.Remove(this.bb, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_LAC_ArchiveCheckCompletedEventHandler WS_LAC_ArchiveCheckCompleted {
+            add {
+                this.bc = ((WS_LAC_ArchiveCheckCompletedEventHandler)(System.Delegate.Combine(this.bc, value)));
+            }
+            remove {
+                this.bc = ((WS_LAC_ArchiveCheckCompletedEventHandler)(System.Delegate.Remove(this.bc, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_DocsSync_GetTerminalCompletedEventHandler WS_DocsSync_GetTerminalCompleted {
+            add {
+                this.bd = ((WS_DocsSync_GetTerminalCompletedEventHandler)(System.Delegate.Combine(this.bd, value)));
+            }
+            remove {
+                this.bd = ((WS_DocsSync_GetTerminalCompletedEventHandler)(System.Delegate.Remove(this.bd, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_DocsSync_TestTerminalCompletedEventHandler WS_DocsSync_TestTerminalCompleted {
+            add {
+                this.be = ((WS_DocsSync_TestTerminalCompletedEventHandler)(System.Delegate.Combine(this.be, value)));
+            }
+            remove {
+                this.be = ((WS_DocsSync_TestTerminalCompletedEventHandler)(System.Delegate.Remove(this.be, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_TS_GetTerminalCompletedEventHandler WS_TS_GetTerminalCompleted {
+            add {
+                this.bf = ((WS_TS_GetTerminalCompletedEventHandler)(System.Delegate.Combine(this.bf, value)));
+            }
+            remove {
+                this.bf = ((WS_TS_GetTerminalCompletedEventHandler)(System.Delegate.Remove(this.bf, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_Query_TableCompletedEventHandler WS_Query_TableCompleted {
+            add {
+                this.bg = ((WS_Query_TableCompletedEventHandler)(System.Delegate.Combine(this.bg, value)));
+            }
+            remove {
+                this.bg = ((WS_Query_TableCompletedEventHandler)(System.Delegate.Remove(this.bg, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_Query_GetSelectionCompletedEventHandler WS_Query_GetSelectionCompleted {
+            add {
+                this.bh = ((WS_Query_GetSelectionCompletedEventHandler)(System.Delegate.Combine(this.bh, value)));
+            }
+            remove {
+                this.bh = ((WS_Query_GetSelectionCompletedEventHandler)(System.Delegate.Remove(this.bh, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event WS_LAC_TestLockoutCompletedEventHandler WS_LAC_TestLockoutCompleted {
+            add {
+                this.bi = ((WS_LAC_TestLockoutCompletedEventHandler)(System.Delegate.Combine(this.bi, value)));
+            }
+            remove {
+                this.bi = ((WS_LAC_TestLockoutCompletedEventHandler)(System.Delegate.Remove(this.bi, value)));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_LP_GetClientsList", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("StatusNumber")]
+        public int WS_LP_GetClientsList(int SelectionType, string SearchText, string LALP_FirmCode, string LALPSecurityCode, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] ClientsList) {
+            // Sends the four request values in this exact order; RPC-style SOAP matches the values
+            // to the service parameters by position, so reordering this array sends each value to
+            // the wrong parameter.
+            object[] results = this.Invoke("WS_LP_GetClientsList", new object[] {
+                        SelectionType,
+                        SearchText,
+                        LALP_FirmCode,
+                        LALPSecurityCode});
+            // The results array holds the return value at index 0, followed by the out parameters
+            // in their declared order. Here that is StatusNumber at 0, StatusDescription at 1 and
+            // ClientsList at 2.
+            StatusDescription = ((string)(results[1]));
+            // The list comes back as base64 in the XML, and the serializer decodes it to bytes.
+            // The bytes are handed on as they are; parsing them is left to the caller.
+            ClientsList = ((byte[])(results[2]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetClientsListAsync(int SelectionType, string SearchText, string LALP_FirmCode, string LALPSecurityCode) {
+            this.WS_LP_GetClientsListAsync(SelectionType, SearchText, LALP_FirmCode, LALPSecurityCode, null);
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetClientsListAsync(int SelectionType, string SearchText, string LALP_FirmCode, string LALPSecurityCode, object userState) {
+            // The callback delegate is created on the first async call and reused after that, so
+            // later calls allocate nothing. Every call to this operation shares this one callback,
+            // and callers tell their calls apart by userState.
+            if ((this.WS_LP_GetClientsListOperationCompleted == null)) {
+                this.WS_LP_GetClientsListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_LP_GetClientsListOperationCompleted);
+            }
+            // InvokeAsync returns at once. The result arrives later through
+            // OnWS_LP_GetClientsListOperationCompleted, on the context that was captured when the
+            // call started.
+            this.InvokeAsync("WS_LP_GetClientsList", new object[] {
+                        SelectionType,
+                        SearchText,
+                        LALP_FirmCode,
+                        LALPSecurityCode}, this.WS_LP_GetClientsListOperationCompleted, userState);
+        }
+        
+        private void OnWS_LP_GetClientsListOperationCompleted(object arg) {
+            // When no handler is attached, the result is dropped without any notice, and any
+            // exception in invokeArgs.Error is lost with it. A handler therefore has to be
+            // attached before the call is started.
+            if ((this.j != null)) {
+                // arg is always the InvokeCompletedEventArgs that InvokeAsync passes to its
+                // callback, so this cast holds for every completion raised by this operation.
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // Results, Error and Cancelled are passed on without being checked. When Error is
+                // set, the handler must not read the results.
+                this.j(this, new WS_LP_GetClientsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_LP_GetMattersList", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("StatusNumber")]
+        public int WS_LP_GetMattersList(int SelectionType, string SearchText, string LALP_FirmCode, string LALPSecurityCode, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] MattersList) {
+            // This call matches WS_LP_GetClientsList: the request values go in positional order,
+            // and the status number is returned, with the description and base64 list in slots 1
+            // and 2.
+            object[] results = this.Invoke("WS_LP_GetMattersList", new object[] {
+                        SelectionType,
+                        SearchText,
+                        LALP_FirmCode,
+                        LALPSecurityCode});
+            StatusDescription = ((string)(results[1]));
+            MattersList = ((byte[])(results[2]));
+            // A nonzero status is returned to the caller as a plain value and is not thrown. Only
+            // transport and SOAP faults raise exceptions from Invoke.
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetMattersListAsync(int SelectionType, string SearchText, string LALP_FirmCode, string LALPSecurityCode) {
+            this.WS_LP_GetMattersListAsync(SelectionType, SearchText, LALP_FirmCode, LALPSecurityCode, null);
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetMattersListAsync(int SelectionType, string SearchText, string LALP_FirmCode, string LALPSecurityCode, object userState) {
+            if ((this.WS_LP_GetMattersListOperationCompleted == null)) {
+                this.WS_LP_GetMattersListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_LP_GetMattersListOperationCompleted);
+            }
+            this.InvokeAsync("WS_LP_GetMattersList", new object[] {
+                        SelectionType,
+                        SearchText,
+                        LALP_FirmCode,
+                        LALPSecurityCode}, this.WS_LP_GetMattersListOperationCompleted, userState);
+        }
+        
+        private void OnWS_LP_GetMattersListOperationCompleted(object arg) {
+            // The completion for the matter-list operation goes only to the handler stored in k.
+            // If none is attached, the result and any error are discarded.
+            if ((this.k != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.k(this, new WS_LP_GetMattersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_LP_GetClient", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("StatusNumber")]
+        public int WS_LP_GetClient(int ClientCodeUnique, string LALP_FirmCode, string LALPSecurityCode, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] ClientInformation) {
+            // Takes a single int identifier instead of the selection type and search text, so this
+            // request carries three values in place of four.
+            object[] results = this.Invoke("WS_LP_GetClient", new object[] {
+                        ClientCodeUnique,
+                        LALP_FirmCode,
+                        LALPSecurityCode});
+            StatusDescription = ((string)(results[1]));
+            ClientInformation = ((byte[])(results[2]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetClientAsync(int ClientCodeUnique, string LALP_FirmCode, string LALPSecurityCode) {
+            this.WS_LP_GetClientAsync(ClientCodeUnique, LALP_FirmCode, LALPSecurityCode, null);
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetClientAsync(int ClientCodeUnique, string LALP_FirmCode, string LALPSecurityCode, object userState) {
+            if ((this.WS_LP_GetClientOperationCompleted == null)) {
+                this.WS_LP_GetClientOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_LP_GetClientOperationCompleted);
+            }
+            this.InvokeAsync("WS_LP_GetClient", new object[] {
+                        ClientCodeUnique,
+                        LALP_FirmCode,
+                        LALPSecurityCode}, this.WS_LP_GetClientOperationCompleted, userState);
+        }
+        
+        private void OnWS_LP_GetClientOperationCompleted(object arg) {
+            // The get-client completion is raised only through l. When l is null, the call still
+            // runs, but its outcome is never seen.
+            if ((this.l != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.l(this, new WS_LP_GetClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_LP_GetMatter", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("StatusNumber")]
+        public int WS_LP_GetMatter(int MatterCodeUnique, string LALP_FirmCode, string LALPSecurityCode, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] MatterInformation) {
+            // Sends MatterCodeUnique first, followed by the firm code and security code, in the
+            // order the service expects them by position.
+            object[] results = this.Invoke("WS_LP_GetMatter", new object[] {
+                        MatterCodeUnique,
+                        LALP_FirmCode,
+                        LALPSecurityCode});
+            StatusDescription = ((string)(results[1]));
+            MatterInformation = ((byte[])(results[2]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetMatterAsync(int MatterCodeUnique, string LALP_FirmCode, string LALPSecurityCode) {
+            this.WS_LP_GetMatterAsync(MatterCodeUnique, LALP_FirmCode, LALPSecurityCode, null);
+        }
+        
+        /// <remarks/>
+        public void WS_LP_GetMatterAsync(int MatterCodeUnique, string LALP_FirmCode, string LALPSecurityCode, object userState) {
+            if ((this.WS_LP_GetMatterOperationCompleted == null)) {
+                this.WS_LP_GetMatterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_LP_GetMatterOperationCompleted);
+            }
+            this.InvokeAsync("WS_LP_GetMatter", new object[] {
+                        MatterCodeUnique,
+                        LALP_FirmCode,
+                        LALPSecurityCode}, this.WS_LP_GetMatterOperationCompleted, userState);
+        }
+        
+        private void OnWS_LP_GetMatterOperationCompleted(object arg) {
+            // The get-matter completion is raised only through m, and without a handler the
+            // outcome is dropped.
+            if ((this.m != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.m(this, new WS_LP_GetMatterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_Staff_Login", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
+        public int WS_TS_Staff_Login(float Version, string SecurityTag, string FirmCode, string StaffLogin, string StaffPassword, string TS_StaffLogin_MachineName, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] StaffDetails, out int TS_ConnectionID) {
+            // The six login values go out in positional order. The password is sent as a plain
+            // string argument, and this method applies no encoding of its own.
+            object[] results = this.Invoke("WS_TS_Staff_Login", new object[] {
+                        Version,
+                        SecurityTag,
+                        FirmCode,
+                        StaffLogin,
+                        StaffPassword,
+                        TS_StaffLogin_MachineName});
+            // Login returns ErrorNumber at index 0. After that come ErrorDescription,
+            // StatusNumber, StatusDescription, StaffDetails and TS_ConnectionID at indexes 1 to 5,
+            // so it reports two separate number and description pairs.
+            ErrorDescription = ((string)(results[1]));
+            StatusNumber = ((int)(results[2]));
+            StatusDescription = ((string)(results[3]));
+            StaffDetails = ((byte[])(results[4]));
+            // TS_ConnectionID is returned here and is sent back by WS_TS_GetMattersList and
+            // WS_TS_GetTasks, so the value has to be kept from a successful login.
+            TS_ConnectionID = ((int)(results[5]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_TS_Staff_LoginAsync(float Version, string SecurityTag, string FirmCode, string StaffLogin, string StaffPassword, string TS_StaffLogin_MachineName) {
+            this.WS_TS_Staff_LoginAsync(Version, SecurityTag, FirmCode, StaffLogin, StaffPassword, TS_StaffLogin_MachineName, null);
+        }
+        
+        /// <remarks/>
+        public void WS_TS_Staff_LoginAsync(float Version, string SecurityTag, string FirmCode, string StaffLogin, string StaffPassword, string TS_StaffLogin_MachineName, object userState) {
+            // The lazily created callback is shared by every async login, the same way as the
+            // other operations.
+            if ((this.WS_TS_Staff_LoginOperationCompleted == null)) {
+                this.WS_TS_Staff_LoginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_TS_Staff_LoginOperationCompleted);
+            }
+            this.InvokeAsync("WS_TS_Staff_Login", new object[] {
+                        Version,
+                        SecurityTag,
+                        FirmCode,
+                        StaffLogin,
+                        StaffPassword,
+                        TS_StaffLogin_MachineName}, this.WS_TS_Staff_LoginOperationCompleted, userState);
+        }
+        
+        private void OnWS_TS_Staff_LoginOperationCompleted(object arg) {
+            // The login completion is raised only through n, and with no handler attached the
+            // connection id from an async login is lost.
+            if ((this.n != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.n(this, new WS_TS_Staff_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMattersList", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
+        public int WS_TS_GetMattersList(float Version, string SecurityTag, string FirmCode, int Matters_LastUpdateSeqNum, int MatterFinancials_LastUpdateSeqN, int TS_GML_CompleteConfirmed, int TS_GML_Archived, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] MattersList) {
+            // The eight values go in positional order. The two sequence numbers come from the
+            // caller, and the two TS_GML ints along with TS_ConnectionID are sent on without being
+            // checked.
+            object[] results = this.Invoke("WS_TS_GetMattersList", new object[] {
+                        Version,
+                        SecurityTag,
+                        FirmCode,
+                        Matters_LastUpdateSeqNum,
+                        MatterFinancials_LastUpdateSeqN,
+                        TS_GML_CompleteConfirmed,
+                        TS_GML_Archived,
+                        TS_ConnectionID});
+            // The results follow the login layout without the connection id: ErrorNumber at 0,
+            // then ErrorDescription, StatusNumber, StatusDescription and MattersList at 1 to 4.
+            ErrorDescription = ((string)(results[1]));
+            StatusNumber = ((int)(results[2]));
+            StatusDescription = ((string)(results[3]));
+            MattersList = ((byte[])(results[4]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_TS_GetMattersListAsync(float Version, string SecurityTag, string FirmCode, int Matters_LastUpdateSeqNum, int MatterFinancials_LastUpdateSeqN, int TS_GML_CompleteConfirmed, int TS_GML_Archived, int TS_ConnectionID) {
+            // Passing null as userState means two of these calls running at once cannot be told
+            // apart in the completed handler.
+            this.WS_TS_GetMattersListAsync(Version, SecurityTag, FirmCode, Matters_LastUpdateSeqNum, MatterFinancials_LastUpdateSeqN, TS_GML_CompleteConfirmed, TS_GML_Archived, TS_ConnectionID, null);
+        }
+        
+        /// <remarks/>
+        public void WS_TS_GetMattersListAsync(float Version, string SecurityTag, string FirmCode, int Matters_LastUpdateSeqNum, int MatterFinancials_LastUpdateSeqN, int TS_GML_CompleteConfirmed, int TS_GML_Archived, int TS_ConnectionID, object userState) {
+            if ((this.WS_TS_GetMattersListOperationCompleted == null)) {
+                this.WS_TS_GetMattersListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_TS_GetMattersListOperationCompleted);
+            }
+            this.InvokeAsync("WS_TS_GetMattersList", new object[] {
+                        Version,
+                        SecurityTag,
+                        FirmCode,
+                        Matters_LastUpdateSeqNum,
+                        MatterFinancials_LastUpdateSeqN,
+                        TS_GML_CompleteConfirmed,
+                        TS_GML_Archived,
+                        TS_ConnectionID}, this.WS_TS_GetMattersListOperationCompleted, userState);
+        }
+        
+        private void OnWS_TS_GetMattersListOperationCompleted(object arg) {
+            // The matter-list completion for this service is raised through o, which is separate
+            // from k used by WS_LP_GetMattersList, so a handler on one event does not receive the
+            // other's results.
+            if ((this.o != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.o(this, new WS_TS_GetMattersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetTasks", RequestNamespace="http://www.leap.com.au/namespace/default", ResponseNamespace="http://www.leap.com.au/namespace/default")]
+        [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
+        public int WS_TS_GetTasks(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TaskList) {
+            // This sends only the version, tag, firm code and connection id, so the connection id
+            // from WS_TS_Staff_Login has to be available before tasks can be fetched.
+            object[] results = this.Invoke("WS_TS_GetTasks", new object[] {
+                        Version,
+                        SecurityTag,
+                        FirmCode,
+                        TS_ConnectionID});
+            // Uses the same result layout as WS_TS_GetMattersList, with TaskList at index 4 in
+            // place of the matters list.
+            ErrorDescription = ((string)(results[1]));
+            StatusNumber = ((int)(results[2]));
+            StatusDescription = ((string)(results[3]));
+            TaskList = ((byte[])(results[4]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void WS_TS_GetTasksAsync(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID) {
+            this.WS_TS_GetTasksAsync(Version, SecurityTag, FirmCode, TS_ConnectionID, null);
+        }
+        
+        /// <remarks/>
+        public void WS_TS_GetTasksAsync(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, object userState) {
+            if ((this.WS_TS_GetTasksOperationCompleted == null)) {
+                this.WS_TS_GetTasksOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_TS_GetTasksOperationCompleted);
+            }
+            this.InvokeAsync("WS_TS_GetTasks", new object[] {
+                        Version,
+                        SecurityTag,
+                        FirmCode,
+                        TS_ConnectionID}, this.WS_TS_GetTasksOperationCompleted, userState);
+        }
+        
+        private void OnWS_TS_GetTasksOperationCompleted(object arg) {
+            // The task-list completion is raised only through p. Without a handler, the result and
+            // any error are discarded.
+            if ((this.p != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.p(this, new WS_TS_GetTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+}
