@@ -1,7 +1,6 @@
 namespace BrivaNor.Webservices.LTS_Server {
 
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        public event GetFirmUsernamePasswordCompletedEventHandler GetFirmUsernamePasswordCompleted;
         /// <summary>
         /// The action URI, the request and response namespaces and the method name must match the
         /// service contract exactly. With RPC style and literal use, each parameter name becomes an
@@ -599,6 +598,22 @@ namespace BrivaNor.Webservices.LTS_Server {
         /// </summary>
         public void GetStaffsAsync(byte[] authentication, byte[] xml) {
             this.GetStaffsAsync(authentication, xml, null);
+        }
+
+        public void GetStaffsAsync(byte[] authentication, byte[] xml, object userState) {
+            if ((this.GetStaffsOperationCompleted == null)) {
+                this.GetStaffsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetStaffsOperationCompleted);
+            }
+            this.InvokeAsync("GetStaffs", new object[] {
+                        authentication,
+                        xml}, this.GetStaffsOperationCompleted, userState);
+        }
+
+        private void OnGetStaffsOperationCompleted(object arg) {
+            if ((this.GetStaffsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetStaffsCompleted(this, new GetStaffsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -329,7 +329,10 @@ namespace BrivaNor.Webservices.LTS_Server {
         /// <remarks/>
         public event SavePaymentMethodsCompletedEventHandler SavePaymentMethodsCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Each event fires when the matching asynchronous call on this proxy finishes; with no
+        /// handler attached, the result is dropped and nothing is raised.
+        /// </summary>
         public event SaveSpecialFeeSchedulesCompletedEventHandler SaveSpecialFeeSchedulesCompleted;
         
         /// <remarks/>
@@ -344,7 +347,10 @@ namespace BrivaNor.Webservices.LTS_Server {
         /// <remarks/>
         public event SaveTimeEntriesCompletedEventHandler SaveTimeEntriesCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Kept apart from SaveTimeEntriesCompleted, so a handler on one is not told when the other
+        /// call completes.
+        /// </summary>
         public event SaveTimeEntries_InvStatusCompletedEventHandler SaveTimeEntries_InvStatusCompleted;
         
         /// <remarks/>
@@ -356,7 +362,9 @@ namespace BrivaNor.Webservices.LTS_Server {
         /// <remarks/>
         public event SetFirmPortabilityCompletedEventHandler SetFirmPortabilityCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Handlers receive completion of the call only, not the credentials that were sent.
+        /// </summary>
         public event SetFirmUsernamePasswordCompletedEventHandler SetFirmUsernamePasswordCompleted;
         
         /// <remarks/>
@@ -368,7 +376,10 @@ namespace BrivaNor.Webservices.LTS_Server {
         /// <remarks/>
         public event SetFirmReSynchStatusCompletedEventHandler SetFirmReSynchStatusCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// The single and List forms of a fetch each have their own event, so subscribe to the one
+        /// whose call was started.
+        /// </summary>
         public event GetClientsCompletedEventHandler GetClientsCompleted;
         
         /// <remarks/>
@@ -401,7 +412,9 @@ namespace BrivaNor.Webservices.LTS_Server {
         /// <remarks/>
         public event GetFirmPortabilityCompletedEventHandler GetFirmPortabilityCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Raised for the firm-code lookup only; GetFirmPortabilityCompleted is not raised for it.
+        /// </summary>
         public event GetFirmPortabilityByFirmCodeCompletedEventHandler GetFirmPortabilityByFirmCodeCompleted;
         
         /// <remarks/>
