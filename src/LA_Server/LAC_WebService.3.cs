@@ -7,6 +7,26 @@ namespace BrivaNor.Webservices.LA_Server {
 
     public partial class LAC_WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private WS_DocsSync_GetRecordID_ListCompletedEventHandler az;
+        
+        private WS_DocsSync_Notify_LiteCompletedEventHandler ba;
+        
+        private WS_DocsSync_GetRecord_ListCompletedEventHandler bb;
+        
+        private WS_LAC_ArchiveCheckCompletedEventHandler bc;
+        
+        private WS_DocsSync_GetTerminalCompletedEventHandler bd;
+        
+        private WS_DocsSync_TestTerminalCompletedEventHandler be;
+        
+        private WS_TS_GetTerminalCompletedEventHandler bf;
+        
+        private WS_Query_TableCompletedEventHandler bg;
+        
+        private WS_Query_GetSelectionCompletedEventHandler bh;
+        
+        private WS_LAC_TestLockoutCompletedEventHandler bi;
+        
         /// <remarks/>
         public event WS_DocsSync_GetRecordID_ListCompletedEventHandler WS_DocsSync_GetRecordID_ListCompleted {
             add {
@@ -161,13 +181,13 @@ namespace BrivaNor.Webservices.LA_Server {
             // When no handler is attached, the result is dropped without any notice, and any
             // exception in invokeArgs.Error is lost with it. A handler therefore has to be
             // attached before the call is started.
-            if ((this.j != null)) {
+            if ((this.WS_LP_GetClientsListCompleted != null)) {
                 // arg is always the InvokeCompletedEventArgs that InvokeAsync passes to its
                 // callback, so this cast holds for every completion raised by this operation.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on without being checked. When Error is
                 // set, the handler must not read the results.
-                this.j(this, new WS_LP_GetClientsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LP_GetClientsListCompleted(this, new WS_LP_GetClientsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,11 +228,12 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_LP_GetMattersListOperationCompleted(object arg) {
-            // The completion for the matter-list operation goes only to the handler stored in k.
-            // If none is attached, the result and any error are discarded.
-            if ((this.k != null)) {
+            // The completion for the matter-list operation goes only to the handler stored in
+            // WS_LP_GetMattersListCompleted. If none is attached, the result and any error are
+            // discarded.
+            if ((this.WS_LP_GetMattersListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new WS_LP_GetMattersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LP_GetMattersListCompleted(this, new WS_LP_GetMattersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,11 +269,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_LP_GetClientOperationCompleted(object arg) {
-            // The get-client completion is raised only through l. When l is null, the call still
-            // runs, but its outcome is never seen.
-            if ((this.l != null)) {
+            // The get-client completion is raised only through WS_LP_GetClientCompleted. When
+            // WS_LP_GetClientCompleted is null, the call still runs, but its outcome is never seen.
+            if ((this.WS_LP_GetClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new WS_LP_GetClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LP_GetClientCompleted(this, new WS_LP_GetClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,11 +309,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_LP_GetMatterOperationCompleted(object arg) {
-            // The get-matter completion is raised only through m, and without a handler the
-            // outcome is dropped.
-            if ((this.m != null)) {
+            // The get-matter completion is raised only through WS_LP_GetMatterCompleted, and
+            // without a handler the outcome is dropped.
+            if ((this.WS_LP_GetMatterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new WS_LP_GetMatterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LP_GetMatterCompleted(this, new WS_LP_GetMatterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,11 +365,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_Staff_LoginOperationCompleted(object arg) {
-            // The login completion is raised only through n, and with no handler attached the
-            // connection id from an async login is lost.
-            if ((this.n != null)) {
+            // The login completion is raised only through WS_TS_Staff_LoginCompleted, and with no
+            // handler attached the connection id from an async login is lost.
+            if ((this.WS_TS_Staff_LoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new WS_TS_Staff_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_Staff_LoginCompleted(this, new WS_TS_Staff_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,12 +422,13 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetMattersListOperationCompleted(object arg) {
-            // The matter-list completion for this service is raised through o, which is separate
-            // from k used by WS_LP_GetMattersList, so a handler on one event does not receive the
-            // other's results.
-            if ((this.o != null)) {
+            // The matter-list completion for this service is raised through
+            // WS_TS_GetMattersListCompleted, which is separate from WS_LP_GetMattersListCompleted
+            // used by WS_LP_GetMattersList, so a handler on one event does not receive the other's
+            // results.
+            if ((this.WS_TS_GetMattersListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new WS_TS_GetMattersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetMattersListCompleted(this, new WS_TS_GetMattersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,11 +470,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetTasksOperationCompleted(object arg) {
-            // The task-list completion is raised only through p. Without a handler, the result and
-            // any error are discarded.
-            if ((this.p != null)) {
+            // The task-list completion is raised only through WS_TS_GetTasksCompleted. Without a
+            // handler, the result and any error are discarded.
+            if ((this.WS_TS_GetTasksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new WS_TS_GetTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetTasksCompleted(this, new WS_TS_GetTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -49,13 +49,13 @@ namespace BrivaNor.Webservices.LA_Server {
         
         /// <summary>
         /// Unwraps the library's InvokeCompletedEventArgs into the typed args for this operation.
-        /// If ab is null, nothing is raised and the result is dropped. Any error or cancellation is
-        /// handed on inside the args, not thrown here.
+        /// If WS_LAC_SOAP_TestCompleted is null, nothing is raised and the result is dropped. Any
+        /// error or cancellation is handed on inside the args, not thrown here.
         /// </summary>
         private void OnWS_LAC_SOAP_TestOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.WS_LAC_SOAP_TestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new WS_LAC_SOAP_TestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LAC_SOAP_TestCompleted(this, new WS_LAC_SOAP_TestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,12 +104,13 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         /// <summary>
-        /// Raises ac only when ac is not null. Otherwise the completed result is dropped.
+        /// Raises WS_TS_GetPreferencesCompleted only when WS_TS_GetPreferencesCompleted is not
+        /// null. Otherwise the completed result is dropped.
         /// </summary>
         private void OnWS_TS_GetPreferencesOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.WS_TS_GetPreferencesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new WS_TS_GetPreferencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetPreferencesCompleted(this, new WS_TS_GetPreferencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,10 +152,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetUpdateSeqNumbersOperationCompleted(object arg) {
-            // Raises ad only when ad is not null.
-            if ((this.ad != null)) {
+            // Raises WS_TS_GetUpdateSeqNumbersCompleted only when
+            // WS_TS_GetUpdateSeqNumbersCompleted is not null.
+            if ((this.WS_TS_GetUpdateSeqNumbersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new WS_TS_GetUpdateSeqNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetUpdateSeqNumbersCompleted(this, new WS_TS_GetUpdateSeqNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,10 +197,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetGeneric_ListOperationCompleted(object arg) {
-            // Raises ae only when ae is not null.
-            if ((this.ae != null)) {
+            // Raises WS_TS_GetGeneric_ListCompleted only when WS_TS_GetGeneric_ListCompleted is not
+            // null.
+            if ((this.WS_TS_GetGeneric_ListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new WS_TS_GetGeneric_ListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetGeneric_ListCompleted(this, new WS_TS_GetGeneric_ListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,10 +241,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetGeneric_RecordOperationCompleted(object arg) {
-            // Raises af only when af is not null.
-            if ((this.af != null)) {
+            // Raises WS_TS_GetGeneric_RecordCompleted only when WS_TS_GetGeneric_RecordCompleted is
+            // not null.
+            if ((this.WS_TS_GetGeneric_RecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new WS_TS_GetGeneric_RecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetGeneric_RecordCompleted(this, new WS_TS_GetGeneric_RecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +285,10 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetInfoOperationCompleted(object arg) {
-            // Raises ag only when ag is not null.
-            if ((this.ag != null)) {
+            // Raises WS_TS_GetInfoCompleted only when WS_TS_GetInfoCompleted is not null.
+            if ((this.WS_TS_GetInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new WS_TS_GetInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetInfoCompleted(this, new WS_TS_GetInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,10 +327,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetClient_MultiOperationCompleted(object arg) {
-            // Raises ah only when ah is not null.
-            if ((this.ah != null)) {
+            // Raises WS_TS_GetClient_MultiCompleted only when WS_TS_GetClient_MultiCompleted is not
+            // null.
+            if ((this.WS_TS_GetClient_MultiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new WS_TS_GetClient_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetClient_MultiCompleted(this, new WS_TS_GetClient_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,10 +368,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetMatter_MultiOperationCompleted(object arg) {
-            // Raises ai only when ai is not null.
-            if ((this.ai != null)) {
+            // Raises WS_TS_GetMatter_MultiCompleted only when WS_TS_GetMatter_MultiCompleted is not
+            // null.
+            if ((this.WS_TS_GetMatter_MultiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new WS_TS_GetMatter_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetMatter_MultiCompleted(this, new WS_TS_GetMatter_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,10 +409,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetTimeEntry_MultiOperationCompleted(object arg) {
-            // Raises aj only when aj is not null.
-            if ((this.aj != null)) {
+            // Raises WS_TS_GetTimeEntry_MultiCompleted only when WS_TS_GetTimeEntry_MultiCompleted
+            // is not null.
+            if ((this.WS_TS_GetTimeEntry_MultiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new WS_TS_GetTimeEntry_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetTimeEntry_MultiCompleted(this, new WS_TS_GetTimeEntry_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,10 +453,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetGeneric_Record_MultiOperationCompleted(object arg) {
-            // Raises ak only when ak is not null.
-            if ((this.ak != null)) {
+            // Raises WS_TS_GetGeneric_Record_MultiCompleted only when
+            // WS_TS_GetGeneric_Record_MultiCompleted is not null.
+            if ((this.WS_TS_GetGeneric_Record_MultiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new WS_TS_GetGeneric_Record_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetGeneric_Record_MultiCompleted(this, new WS_TS_GetGeneric_Record_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,10 +494,11 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetStaffMember_MultiOperationCompleted(object arg) {
-            // Raises al only when al is not null.
-            if ((this.al != null)) {
+            // Raises WS_TS_GetStaffMember_MultiCompleted only when
+            // WS_TS_GetStaffMember_MultiCompleted is not null.
+            if ((this.WS_TS_GetStaffMember_MultiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new WS_TS_GetStaffMember_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetStaffMember_MultiCompleted(this, new WS_TS_GetStaffMember_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

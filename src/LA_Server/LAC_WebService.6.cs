@@ -75,12 +75,12 @@ namespace BrivaNor.Webservices.LA_Server {
         /// discarded.
         /// </summary>
         private void OnWS_TS_GetCostRec_ListOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.WS_TS_GetCostRec_ListCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync supplies.
                 // Error and Cancelled are passed on unchanged, so a failed call still reaches the
                 // handler.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new WS_TS_GetCostRec_ListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetCostRec_ListCompleted(this, new WS_TS_GetCostRec_ListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace BrivaNor.Webservices.LA_Server {
         /// server-assigned code.
         /// </summary>
         private void OnWS_TS_SaveCostRecoveryOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.WS_TS_SaveCostRecoveryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new WS_TS_SaveCostRecoveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_SaveCostRecoveryCompleted(this, new WS_TS_SaveCostRecoveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetInfoXMLOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.WS_TS_GetInfoXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new WS_TS_GetInfoXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetInfoXMLCompleted(this, new WS_TS_GetInfoXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_TimeEntry_UUIDToCUOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.WS_TS_TimeEntry_UUIDToCUCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new WS_TS_TimeEntry_UUIDToCUCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_TimeEntry_UUIDToCUCompleted(this, new WS_TS_TimeEntry_UUIDToCUCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_LP_GetStaffListOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.WS_LP_GetStaffListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new WS_LP_GetStaffListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LP_GetStaffListCompleted(this, new WS_LP_GetStaffListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_LP_GetStaffOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.WS_LP_GetStaffCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new WS_LP_GetStaffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_LP_GetStaffCompleted(this, new WS_LP_GetStaffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetSlipRecordStatus_MultiOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.WS_TS_GetSlipRecordStatus_MultiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new WS_TS_GetSlipRecordStatus_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetSlipRecordStatus_MultiCompleted(this, new WS_TS_GetSlipRecordStatus_MultiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetLastMatterCostRecsOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.WS_TS_GetLastMatterCostRecsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new WS_TS_GetLastMatterCostRecsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetLastMatterCostRecsCompleted(this, new WS_TS_GetLastMatterCostRecsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace BrivaNor.Webservices.LA_Server {
         }
         
         private void OnWS_TS_GetTimeEntriesList2OperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.WS_TS_GetTimeEntriesList2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new WS_TS_GetTimeEntriesList2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_TS_GetTimeEntriesList2Completed(this, new WS_TS_GetTimeEntriesList2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace BrivaNor.Webservices.LA_Server {
         /// A sync notification completion with no handler attached is discarded without notice.
         /// </summary>
         private void OnWS_PTS_SyncNotifyOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.WS_PTS_SyncNotifyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new WS_PTS_SyncNotifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WS_PTS_SyncNotifyCompleted(this, new WS_PTS_SyncNotifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

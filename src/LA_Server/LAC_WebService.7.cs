@@ -30,8 +30,8 @@ namespace BrivaNor.Webservices.LA_Server
             {
                 this.WS_TS_GetCombinedMatterLedgerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWS_TS_GetCombinedMatterLedgerOperationCompleted);
             }
-            // Argument order must match the server's RPC parameter order. The results reach the ax
-            // handler through the callback below.
+            // Argument order must match the server's RPC parameter order. The results reach the
+            // WS_TS_GetCombinedMatterLedgerCompleted handler through the callback below.
             this.InvokeAsync("WS_TS_GetCombinedMatterLedger", new object[] {Version, SecurityTag, FirmCode, TS_ConnectionID, TS_GCML_Matter_CodeUnique},
                 this.WS_TS_GetCombinedMatterLedgerOperationCompleted, userState);
         }
@@ -40,13 +40,13 @@ namespace BrivaNor.Webservices.LA_Server
         {
             // If no handler is attached the result is dropped, including any Error, so failures of
             // async calls go unnoticed unless a handler is attached.
-            if ((this.ax != null))
+            if ((this.WS_TS_GetCombinedMatterLedgerCompleted != null))
             {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync passes to
                 // its callback, so this cast cannot fail.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs =
                     ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.ax(this,
+                this.WS_TS_GetCombinedMatterLedgerCompleted(this,
                     new WS_TS_GetCombinedMatterLedgerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -88,12 +88,12 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_DocsSync_GetUSNOperationCompleted(object arg)
         {
-            // Same pattern as the ledger callback: the result is raised on ay only when a handler
+            // Same pattern as the ledger callback: the result is raised on WS_DocsSync_GetUSNCompleted only when a handler
             // is attached, and is otherwise discarded.
-            if ((this.ay != null))
+            if ((this.WS_DocsSync_GetUSNCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.ay(this,
+                this.WS_DocsSync_GetUSNCompleted(this,
                     new WS_DocsSync_GetUSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
