@@ -693,5 +693,39 @@ namespace BrivaNor.Webservices.LTS_Server {
             // This forwards with a null userState to the overload that takes a state object.
             this.GetFirmPortabilityByFirmCodeAsync(firmCode, null);
         }
+        
+        /// <remarks/>
+        public void GetFirmPortabilityByFirmCodeAsync(int firmCode, object userState) {
+            if ((this.GetFirmPortabilityByFirmCodeOperationCompleted == null)) {
+                this.GetFirmPortabilityByFirmCodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFirmPortabilityByFirmCodeOperationCompleted);
+            }
+            this.InvokeAsync("GetFirmPortabilityByFirmCode", new object[] {
+                        firmCode}, this.GetFirmPortabilityByFirmCodeOperationCompleted, userState);
+        }
+        
+        private void OnGetFirmPortabilityByFirmCodeOperationCompleted(object arg) {
+            if ((this.GetFirmPortabilityByFirmCodeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetFirmPortabilityByFirmCodeCompleted(this, new GetFirmPortabilityByFirmCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
