@@ -81,6 +81,7 @@ namespace BrivaNor.Webservices.StandIn
                     w.WriteStartElement("soap", "Fault", SoapNs);
                     w.WriteElementString("faultcode", "soap:Client");
                     w.WriteElementString("faultstring", e.Message);
+                    w.WriteElementString("detail", ""); // a fault without detail tells of a header
                     w.WriteEndElement();
                 }, false);
             }
