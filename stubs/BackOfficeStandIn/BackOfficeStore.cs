@@ -69,7 +69,8 @@ namespace BrivaNor.Webservices.StandIn
                     .Select(a => new XElement(a.Key, Text(a.Value))));
                 object connection = args.Where(a => a.Key == "TS_ConnectionID").Select(a => a.Value).FirstOrDefault();
                 string error = null, kind = null, setting = null;
-                Match get = GetSetting.Match(op);
+                Match set = SetSetting.Match(op), get = GetSetting.Match(op);
+                string named = !get.Success ? null : Group(get) == "Lockout" ? "LockOutStatus" : Group(get);
                 Record saved = null;
                 List<Record> read = records.ToList();
 
@@ -80,8 +81,6 @@ namespace BrivaNor.Webservices.StandIn
                 else if (op == "WS_TS_Staff_Logout")
                     connections.Remove((int)connection);
 
-                Match set = SetSetting.Match(op);
-                string named = get.Success && Group(get) == "Lockout" ? "LockOutStatus" : get.Success ? Group(get) : null;
                 if (error == null && set.Success)
                     settings[Group(set)] = Text(args.First(a => a.Key != "authentication").Value);
                 else if (error == null && get.Success && !settings.TryGetValue(named, out setting))
