@@ -100,7 +100,7 @@ namespace BrivaNor.Webservices.StandIn
             XmlDocument request = new XmlDocument();
             request.Load(body);
             XmlElement call = request.GetElementsByTagName("Body", SoapNs).OfType<XmlElement>()
-                .SelectMany(b => b.ChildNodes.OfType<XmlElement>()).FirstOrDefault(e => e.GetAttribute("id") == "");
+                .SelectMany(b => b.ChildNodes.OfType<XmlElement>()).FirstOrDefault();
             MethodInfo method = call == null ? null : proxy.GetMethods()
                 .FirstOrDefault(m => m.Name == call.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute)));
             if (method == null)
@@ -109,7 +109,7 @@ namespace BrivaNor.Webservices.StandIn
             SoapRpcMethodAttribute rpc = method.GetCustomAttribute<SoapRpcMethodAttribute>();
             bool encoded = rpc.Use != SoapBindingUse.Literal;
             List<KeyValuePair<string, object>> args = method.GetParameters().Where(p => !p.IsOut)
-                .Select(p => new KeyValuePair<string, object>(p.Name, Read(Part(call, p.Name), p.ParameterType))).ToList();
+                .Select(p => new KeyValuePair<string, object>(p.Name, Read(call.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == p.Name), p.ParameterType))).ToList();
             List<Output> outputs = new List<Output> { new Output(method.ReturnParameter, method.Name + "Result") };
             outputs.AddRange(method.GetParameters().Where(p => p.IsOut).Select(p => new Output(p, p.Name)));
             if (method.ReturnType == typeof(void))
@@ -124,16 +124,6 @@ namespace BrivaNor.Webservices.StandIn
                     Write(w, outputs[i], results[i], encoded);
                 w.WriteEndElement();
             }, encoded);
-        }
-
-        // An RPC part is found by name; an encoded one may stand apart in the body, behind an href.
-        static XmlElement Part(XmlElement call, string name)
-        {
-            XmlElement part = call.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name);
-            string href = part == null ? "" : part.GetAttribute("href");
-            if (href.StartsWith("#"))
-                part = call.ParentNode.ChildNodes.OfType<XmlElement>().First(e => e.GetAttribute("id") == href.Substring(1));
-            return part;
         }
 
         static object Read(XmlElement part, Type type)
