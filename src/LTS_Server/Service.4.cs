@@ -7,6 +7,13 @@ namespace BrivaNor.Webservices.LTS_Server {
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://tempuri.org/IService/Test", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        public string Test() {
+            object[] results = this.Invoke("Test", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void TestAsync() {
             // Starts the call with a null userState. A call started this way cannot be picked out
             // later for CancelAsync, so use the overload that takes a state when a call may need

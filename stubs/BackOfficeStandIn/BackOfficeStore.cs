@@ -130,6 +130,8 @@ namespace BrivaNor.Webservices.StandIn
                     else if (text && kind != null)
                         value = new XElement("Records", new XAttribute("kind", kind), new XAttribute("count", read.Count), new XAttribute("maxUSN", highest),
                             read.Select(r => new XElement("Record", new XAttribute("CU", r.CU), new XAttribute("USN", r.USN), r.Payload.Elements())));
+                    else if (text && op == "Test")
+                        value = new XElement("Test", new XAttribute("Now", DateTime.Now), new XAttribute("Uptime", (int)(DateTime.Now - started).TotalSeconds));
                     else if (text && op == "WS_TS_GetUpdateSeqNumbers")
                         value = new XElement("UpdateSeqNumbers", records.GroupBy(r => r.Kind)
                             .Select(g => new XElement("Kind", new XAttribute("name", g.Key), new XAttribute("USN", g.Max(r => r.USN)))));

@@ -144,7 +144,7 @@ namespace BrivaNor.Webservices.Tests
         public void EveryOperationCompletesThroughItsEvent()
         {
             AsyncCompletedEventArgs[] all = CompleteEveryOperation(lts);
-            Assert.Equal(51, all.Length);
+            Assert.Equal(52, all.Length);
             Assert.All(all, e => Values(e));
 
             int usn = Attribute(lts.SaveClients(Auth, Bytes("<Client>Async Client</Client>")), "USN");
@@ -155,6 +155,18 @@ namespace BrivaNor.Webservices.Tests
             Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
             Assert.Contains("Async Client", Text(list.Result));
             Assert.Equal(1, Attribute(list.Result, "count"));
+        }
+
+        [Fact] // job 25
+        public void ServerTestAnswersWithItsTimeAtOnceAndThroughItsEvent()
+        {
+            Assert.Equal(DateTime.Today, ((DateTime)XElement.Parse(lts.Test()).Attribute("Now")).Date);
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            TestCompletedEventArgs tested = null;
+            lts.TestCompleted += (sender, e) => { tested = e; done.Set(); };
+            lts.TestAsync();
+            Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+            Assert.InRange((int)XElement.Parse(tested.Result).Attribute("Uptime"), 0, 3600);
         }
     }
 }
