@@ -9,10 +9,11 @@ namespace BrivaNor.Webservices.LA_Server {
         
         /// <summary>
         /// The SOAP action and both namespaces have to match the server's contract exactly for
-        /// RPC-encoded dispatch to work. If any of them is changed, the server either rejects the
+        /// RPC-encoded dispatch to work. Where the attribute names no namespace, both are the
+        /// class's binding namespace. If any of them is changed, the server either rejects the
         /// request or finds no matching operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_SaveTimeEntry", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_SaveTimeEntry")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_SaveTimeEntry(float Version, string SecurityTag, string FirmCode, int TimeEntry_CodeUnique, string TimeEntry_DetailXML, string TimeEntry_Text_Description, string TimeEntry_Text_Comments, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, out int TimeEntry_Return_CodeUnique, out int TimeEntry_Return_LACUSN, out int TimeEntry_Return_Inv_LACUSN) {
             // The argument array is matched to the request parameters by position, not by name.
@@ -97,7 +98,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// comes back as a float, so currency amounts computed from it carry single-precision
         /// rounding.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetBillingRate", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetBillingRate")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetBillingRate(float Version, string SecurityTag, string FirmCode, int Matter_CodeUnique, int Staff_CodeUnique, int Task_CodeUnique, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, out int Staff_BillingRateNumber, out float Staff_BillingRate, out int TimeEntry_UnitLength) {
             object[] results = Invoke("WS_TS_GetBillingRate", new object[] {
@@ -151,7 +152,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// This fetches one matter by its unique code. The matter comes back as base64-encoded
         /// bytes, not as a string.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMatter", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMatter")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetMatter(float Version, string SecurityTag, string FirmCode, int TS_GM_Matter_CodeUnique, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] MatterXML) {
             object[] results = Invoke("WS_TS_GetMatter", new object[] {
@@ -196,7 +197,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// This fetches one time entry by its unique code and returns it as base64-decoded bytes,
         /// the same way GetMatter does.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetTimeEntry", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetTimeEntry")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetTimeEntry(float Version, string SecurityTag, string FirmCode, int TS_GTE_TimeEntry_CodeUnique, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GTE_XML) {
             object[] results = Invoke("WS_TS_GetTimeEntry", new object[] {
@@ -239,7 +240,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// This returns the highest task update sequence number on the server. A caller can keep
         /// this value and pass it back as a "last update" marker to pick up only later changes.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMaxTaskUpdateSeqNum", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMaxTaskUpdateSeqNum")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetMaxTaskUpdateSeqNum(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, out int TS_Max_TaskUpdateSeqNum) {
             object[] results = Invoke("WS_TS_GetMaxTaskUpdateSeqNum", new object[] {
@@ -280,7 +281,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// TS_GSL_LastUpdateSeqNum and TS_GSL_Deleted are both ints. The server decides what their
         /// values mean, and this class passes them through without checking them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetStaffList", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetStaffList")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetStaffList(float Version, string SecurityTag, string FirmCode, int TS_GSL_LastUpdateSeqNum, int TS_GSL_Deleted, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GSL_StaffList) {
             object[] results = Invoke("WS_TS_GetStaffList", new object[] {
@@ -326,7 +327,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// <summary>
         /// This fetches one staff member by unique code and returns the record as decoded bytes.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetStaffMember", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetStaffMember")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetStaffMember(float Version, string SecurityTag, string FirmCode, int TS_GSM_Staff_CodeUnique, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GSM_XML) {
             object[] results = Invoke("WS_TS_GetStaffMember", new object[] {
@@ -369,7 +370,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// TS_GLMTS_NumTimeSheets is sent as given, with no range check. Whether the server accepts
         /// zero or a negative value is decided on its side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetLastMatterTimeSheets", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetLastMatterTimeSheets")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetLastMatterTimeSheets(float Version, string SecurityTag, string FirmCode, int TS_GLMTS_Matter_CU, int TS_GLMTS_NumTimeSheets, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GLMTS_TimeSheetsList) {
             object[] results = Invoke("WS_TS_GetLastMatterTimeSheets", new object[] {
@@ -414,7 +415,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// The order of the parameters differs here: TS_ConnectionID comes before TS_SLO_StaffCU.
         /// Both are ints, so swapping them still compiles but logs out with the wrong values.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_Staff_Logout", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_Staff_Logout")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_Staff_Logout(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, int TS_SLO_StaffCU, out string ErrorDescription, out int StatusNumber, out string StatusDescription) {
             // The argument array follows that same order, with connection first and staff second.
@@ -458,7 +459,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// Clients_LastUpdateSeqNum is passed through to the server so that it can limit the list
         /// to changes after that sequence number.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetClientsList", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetClientsList")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetClientsList(float Version, string SecurityTag, string FirmCode, int Clients_LastUpdateSeqNum, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] ClientsList) {
             object[] results = Invoke("WS_TS_GetClientsList", new object[] {
@@ -502,7 +503,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// <summary>
         /// This fetches one client by unique code and returns the record as decoded bytes.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetClient", RequestNamespace="http://www.timesheetvendor.example/namespace/default", ResponseNamespace="http://www.timesheetvendor.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetClient")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetClient(float Version, string SecurityTag, string FirmCode, int TS_GC_Client_CodeUnique, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] ClientXML) {
             object[] results = Invoke("WS_TS_GetClient", new object[] {

@@ -8,11 +8,12 @@ namespace BrivaNor.Webservices.LA_Server {
     public partial class LAC_WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Maps this method to the remote RPC operation. The action string and both namespaces must
-        /// match the service exactly, or the server will not recognise the call. The return value
+        /// Maps this method to the remote RPC operation. The action string and both namespaces (the
+        /// class's binding namespace, as no other is named) must match the service exactly, or the
+        /// server will not recognise the call. The return value
         /// travels as the element LAC_ST_Date, and DataType "date" sends only the calendar date.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_LAC_SOAP_Test", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_LAC_SOAP_Test")]
         [return: System.Xml.Serialization.SoapElementAttribute("LAC_ST_Date", DataType="date")]
         public System.DateTime WS_LAC_SOAP_Test([System.Xml.Serialization.SoapElementAttribute(DataType="time")] out System.DateTime LAC_ST_Time, out int LAC_ST_Uptime) {
             // The operation takes no inputs, so it is sent with an empty argument array.
@@ -63,7 +64,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// The return element is named ErrorNumber. For every TS operation, the int that is
         /// returned is that error number and not a data value.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetPreferences", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetPreferences")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetPreferences(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GP_Preferences) {
             // The argument array must list the parameters in the same order as the signature.
@@ -114,7 +115,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetUpdateSeqNumbers", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetUpdateSeqNumbers")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetUpdateSeqNumbers(float Version, string SecurityTag, string FirmCode, int TS_GUSN_StaffCU_BilledBy, int TS_GUSN_StaffCU_EnteredBy, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GUSN_SequenceNumbers) {
             // Six inputs are sent. Keep this order in step with both async overloads below.
@@ -160,7 +161,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetGeneric_List", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetGeneric_List")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetGeneric_List(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, int TS_GGL_LastUpdateSeqNum, string TS_GGL_Type, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GGL_List) {
             // The type string goes last. Moving it ahead of the int sequence number would shift
@@ -205,7 +206,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetGeneric_Record", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetGeneric_Record")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetGeneric_Record(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, int TS_GGR_CodeUnique, string TS_GGR_Type, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GGR_RecordXML) {
             object[] results = this.Invoke("WS_TS_GetGeneric_Record", new object[] {
@@ -253,7 +254,7 @@ namespace BrivaNor.Webservices.LA_Server {
         /// This is the only operation shown that sends neither Version nor FirmCode. It returns the
         /// firm code itself, so it can be called before a firm code is known.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetInfo", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetInfo")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetInfo(string SecurityTag, out string ErrorDescription, out int StatusNumber, out string StatusDescription, out string TS_GI_FirmCode, out string TS_GI_FirmName, out int TS_GI_LoginRequired, [System.Xml.Serialization.SoapElementAttribute(DataType="date")] out System.DateTime TS_GI_VersionDate) {
             object[] results = this.Invoke("WS_TS_GetInfo", new object[] {
@@ -292,7 +293,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetClient_Multi", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetClient_Multi")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetClient_Multi(float Version, string SecurityTag, string FirmCode, string TS_GCM_Clients_txtCU, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GCM_XML) {
             // Five inputs are sent. The string of codes sits between FirmCode and the connection
@@ -335,7 +336,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMatter_Multi", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetMatter_Multi")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetMatter_Multi(float Version, string SecurityTag, string FirmCode, string TS_GMM_Matters_txtCU, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GMM_XML) {
             object[] results = this.Invoke("WS_TS_GetMatter_Multi", new object[] {
@@ -376,7 +377,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetTimeEntry_Multi", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetTimeEntry_Multi")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetTimeEntry_Multi(float Version, string SecurityTag, string FirmCode, string TS_GTEM_TimeEntry_txtCU, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GTEM_XML) {
             object[] results = this.Invoke("WS_TS_GetTimeEntry_Multi", new object[] {
@@ -417,7 +418,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetGeneric_Record_Multi", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetGeneric_Record_Multi")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetGeneric_Record_Multi(float Version, string SecurityTag, string FirmCode, int TS_ConnectionID, string TS_GGRM_txtCodeUnique, string TS_GGRM_Type, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GGRM_RecordXML) {
             // The argument order is Version, SecurityTag, FirmCode, TS_ConnectionID, codes, type.
@@ -461,7 +462,7 @@ namespace BrivaNor.Webservices.LA_Server {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetStaffMember_Multi", RequestNamespace="http://www.provider.example/namespace/default", ResponseNamespace="http://www.provider.example/namespace/default")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("LAC_WebService#WS_TS_GetStaffMember_Multi")]
         [return: System.Xml.Serialization.SoapElementAttribute("ErrorNumber")]
         public int WS_TS_GetStaffMember_Multi(float Version, string SecurityTag, string FirmCode, string TS_GSMM_Staff_txtCU, int TS_ConnectionID, out string ErrorDescription, out int StatusNumber, out string StatusDescription, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] out byte[] TS_GSMM_XML) {
             object[] results = this.Invoke("WS_TS_GetStaffMember_Multi", new object[] {

@@ -1,7 +1,8 @@
 // Stand-in for the vendor's LA, LTS and LACOLS back-office servers, written for this library's
 // tests and example; it is not the vendor's server. It serves the three SOAP endpoints over
-// HttpListener and answers each operation in the shape that the library's proxy method of that
-// name declares, read by reflection; what the answer holds comes from BackOfficeStore.
+// HttpListener and answers each operation, in its service's binding namespace, in the shape that
+// the library's proxy method of that name declares, read by reflection; what the answer holds
+// comes from BackOfficeStore.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,6 +11,7 @@ using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Web.Services;
 using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml;
@@ -101,7 +103,8 @@ namespace BrivaNor.Webservices.StandIn
             request.Load(body);
             XmlElement call = request.GetElementsByTagName("Body", SoapNs).OfType<XmlElement>()
                 .SelectMany(b => b.ChildNodes.OfType<XmlElement>()).FirstOrDefault();
-            MethodInfo method = call == null ? null : proxy.GetMethods()
+            string ns = proxy.GetCustomAttribute<WebServiceBindingAttribute>().Namespace; // one per service
+            MethodInfo method = call == null || call.NamespaceURI != ns ? null : proxy.GetMethods()
                 .FirstOrDefault(m => m.Name == call.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute)));
             if (method == null)
                 throw new InvalidOperationException("Unknown operation " + (call == null ? "(none)" : call.LocalName));
@@ -119,7 +122,7 @@ namespace BrivaNor.Webservices.StandIn
 
             return Envelope(w =>
             {
-                w.WriteStartElement("tns", string.IsNullOrEmpty(rpc.ResponseElementName) ? method.Name + "Response" : rpc.ResponseElementName, rpc.ResponseNamespace);
+                w.WriteStartElement("tns", string.IsNullOrEmpty(rpc.ResponseElementName) ? method.Name + "Response" : rpc.ResponseElementName, ns);
                 for (int i = 0; i < outputs.Count; i++)
                     Write(w, outputs[i], results[i], encoded);
                 w.WriteEndElement();
