@@ -7,128 +7,128 @@ namespace BrivaNor.Webservices.LA_Server {
 
     public partial class LAC_WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private WS_DocsSync_GetRecordID_ListCompletedEventHandler az;
+        private WS_DocsSync_GetRecordID_ListCompletedEventHandler WS_DocsSync_GetRecordID_ListCompletedHandler;
         
-        private WS_DocsSync_Notify_LiteCompletedEventHandler ba;
+        private WS_DocsSync_Notify_LiteCompletedEventHandler WS_DocsSync_Notify_LiteCompletedHandler;
         
-        private WS_DocsSync_GetRecord_ListCompletedEventHandler bb;
+        private WS_DocsSync_GetRecord_ListCompletedEventHandler WS_DocsSync_GetRecord_ListCompletedHandler;
         
-        private WS_LAC_ArchiveCheckCompletedEventHandler bc;
+        private WS_LAC_ArchiveCheckCompletedEventHandler WS_LAC_ArchiveCheckCompletedHandler;
         
-        private WS_DocsSync_GetTerminalCompletedEventHandler bd;
+        private WS_DocsSync_GetTerminalCompletedEventHandler WS_DocsSync_GetTerminalCompletedHandler;
         
-        private WS_DocsSync_TestTerminalCompletedEventHandler be;
+        private WS_DocsSync_TestTerminalCompletedEventHandler WS_DocsSync_TestTerminalCompletedHandler;
         
-        private WS_TS_GetTerminalCompletedEventHandler bf;
+        private WS_TS_GetTerminalCompletedEventHandler WS_TS_GetTerminalCompletedHandler;
         
-        private WS_Query_TableCompletedEventHandler bg;
+        private WS_Query_TableCompletedEventHandler WS_Query_TableCompletedHandler;
         
-        private WS_Query_GetSelectionCompletedEventHandler bh;
+        private WS_Query_GetSelectionCompletedEventHandler WS_Query_GetSelectionCompletedHandler;
         
-        private WS_LAC_TestLockoutCompletedEventHandler bi;
+        private WS_LAC_TestLockoutCompletedEventHandler WS_LAC_TestLockoutCompletedHandler;
         
         /// <remarks/>
         public event WS_DocsSync_GetRecordID_ListCompletedEventHandler WS_DocsSync_GetRecordID_ListCompleted {
             add {
-                // Delegate.Combine adds the handler to the multicast delegate stored in az. Adding
+                // Delegate.Combine adds the handler to the multicast delegate in the backing field. Adding
                 // the same handler twice makes it run twice, and a null value leaves the list as
                 // it was.
-                this.az = ((WS_DocsSync_GetRecordID_ListCompletedEventHandler)(System.Delegate.Combine(this.az, value)));
+                this.WS_DocsSync_GetRecordID_ListCompletedHandler = ((WS_DocsSync_GetRecordID_ListCompletedEventHandler)(System.Delegate.Combine(this.WS_DocsSync_GetRecordID_ListCompletedHandler, value)));
             }
             remove {
                 // Delegate.Remove takes out the last matching entry. Removing a handler that was
                 // never added does nothing and does not throw.
-                this.az = ((WS_DocsSync_GetRecordID_ListCompletedEventHandler)(System.Delegate.Remove(this.az, value)));
+                this.WS_DocsSync_GetRecordID_ListCompletedHandler = ((WS_DocsSync_GetRecordID_ListCompletedEventHandler)(System.Delegate.Remove(this.WS_DocsSync_GetRecordID_ListCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_DocsSync_Notify_LiteCompletedEventHandler WS_DocsSync_Notify_LiteCompleted {
             add {
-                this.ba = ((WS_DocsSync_Notify_LiteCompletedEventHandler)(System.Delegate.Combine(this.ba, value)));
+                this.WS_DocsSync_Notify_LiteCompletedHandler = ((WS_DocsSync_Notify_LiteCompletedEventHandler)(System.Delegate.Combine(this.WS_DocsSync_Notify_LiteCompletedHandler, value)));
             }
             remove {
-                this.ba = ((WS_DocsSync_Notify_LiteCompletedEventHandler)(System.Delegate.Remove(this.ba, value)));
+                this.WS_DocsSync_Notify_LiteCompletedHandler = ((WS_DocsSync_Notify_LiteCompletedEventHandler)(System.Delegate.Remove(this.WS_DocsSync_Notify_LiteCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_DocsSync_GetRecord_ListCompletedEventHandler WS_DocsSync_GetRecord_ListCompleted {
             add {
-                this.bb = ((WS_DocsSync_GetRecord_ListCompletedEventHandler)(System.Delegate.Combine(this.bb, value)));
+                this.WS_DocsSync_GetRecord_ListCompletedHandler = ((WS_DocsSync_GetRecord_ListCompletedEventHandler)(System.Delegate.Combine(this.WS_DocsSync_GetRecord_ListCompletedHandler, value)));
             }
             remove {
-                this.bb = ((WS_DocsSync_GetRecord_ListCompletedEventHandler)(System.Delegate.Remove(this.bb, value)));
+                this.WS_DocsSync_GetRecord_ListCompletedHandler = ((WS_DocsSync_GetRecord_ListCompletedEventHandler)(System.Delegate.Remove(this.WS_DocsSync_GetRecord_ListCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_LAC_ArchiveCheckCompletedEventHandler WS_LAC_ArchiveCheckCompleted {
             add {
-                this.bc = ((WS_LAC_ArchiveCheckCompletedEventHandler)(System.Delegate.Combine(this.bc, value)));
+                this.WS_LAC_ArchiveCheckCompletedHandler = ((WS_LAC_ArchiveCheckCompletedEventHandler)(System.Delegate.Combine(this.WS_LAC_ArchiveCheckCompletedHandler, value)));
             }
             remove {
-                this.bc = ((WS_LAC_ArchiveCheckCompletedEventHandler)(System.Delegate.Remove(this.bc, value)));
+                this.WS_LAC_ArchiveCheckCompletedHandler = ((WS_LAC_ArchiveCheckCompletedEventHandler)(System.Delegate.Remove(this.WS_LAC_ArchiveCheckCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_DocsSync_GetTerminalCompletedEventHandler WS_DocsSync_GetTerminalCompleted {
             add {
-                this.bd = ((WS_DocsSync_GetTerminalCompletedEventHandler)(System.Delegate.Combine(this.bd, value)));
+                this.WS_DocsSync_GetTerminalCompletedHandler = ((WS_DocsSync_GetTerminalCompletedEventHandler)(System.Delegate.Combine(this.WS_DocsSync_GetTerminalCompletedHandler, value)));
             }
             remove {
-                this.bd = ((WS_DocsSync_GetTerminalCompletedEventHandler)(System.Delegate.Remove(this.bd, value)));
+                this.WS_DocsSync_GetTerminalCompletedHandler = ((WS_DocsSync_GetTerminalCompletedEventHandler)(System.Delegate.Remove(this.WS_DocsSync_GetTerminalCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_DocsSync_TestTerminalCompletedEventHandler WS_DocsSync_TestTerminalCompleted {
             add {
-                this.be = ((WS_DocsSync_TestTerminalCompletedEventHandler)(System.Delegate.Combine(this.be, value)));
+                this.WS_DocsSync_TestTerminalCompletedHandler = ((WS_DocsSync_TestTerminalCompletedEventHandler)(System.Delegate.Combine(this.WS_DocsSync_TestTerminalCompletedHandler, value)));
             }
             remove {
-                this.be = ((WS_DocsSync_TestTerminalCompletedEventHandler)(System.Delegate.Remove(this.be, value)));
+                this.WS_DocsSync_TestTerminalCompletedHandler = ((WS_DocsSync_TestTerminalCompletedEventHandler)(System.Delegate.Remove(this.WS_DocsSync_TestTerminalCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_TS_GetTerminalCompletedEventHandler WS_TS_GetTerminalCompleted {
             add {
-                this.bf = ((WS_TS_GetTerminalCompletedEventHandler)(System.Delegate.Combine(this.bf, value)));
+                this.WS_TS_GetTerminalCompletedHandler = ((WS_TS_GetTerminalCompletedEventHandler)(System.Delegate.Combine(this.WS_TS_GetTerminalCompletedHandler, value)));
             }
             remove {
-                this.bf = ((WS_TS_GetTerminalCompletedEventHandler)(System.Delegate.Remove(this.bf, value)));
+                this.WS_TS_GetTerminalCompletedHandler = ((WS_TS_GetTerminalCompletedEventHandler)(System.Delegate.Remove(this.WS_TS_GetTerminalCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_Query_TableCompletedEventHandler WS_Query_TableCompleted {
             add {
-                this.bg = ((WS_Query_TableCompletedEventHandler)(System.Delegate.Combine(this.bg, value)));
+                this.WS_Query_TableCompletedHandler = ((WS_Query_TableCompletedEventHandler)(System.Delegate.Combine(this.WS_Query_TableCompletedHandler, value)));
             }
             remove {
-                this.bg = ((WS_Query_TableCompletedEventHandler)(System.Delegate.Remove(this.bg, value)));
+                this.WS_Query_TableCompletedHandler = ((WS_Query_TableCompletedEventHandler)(System.Delegate.Remove(this.WS_Query_TableCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_Query_GetSelectionCompletedEventHandler WS_Query_GetSelectionCompleted {
             add {
-                this.bh = ((WS_Query_GetSelectionCompletedEventHandler)(System.Delegate.Combine(this.bh, value)));
+                this.WS_Query_GetSelectionCompletedHandler = ((WS_Query_GetSelectionCompletedEventHandler)(System.Delegate.Combine(this.WS_Query_GetSelectionCompletedHandler, value)));
             }
             remove {
-                this.bh = ((WS_Query_GetSelectionCompletedEventHandler)(System.Delegate.Remove(this.bh, value)));
+                this.WS_Query_GetSelectionCompletedHandler = ((WS_Query_GetSelectionCompletedEventHandler)(System.Delegate.Remove(this.WS_Query_GetSelectionCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event WS_LAC_TestLockoutCompletedEventHandler WS_LAC_TestLockoutCompleted {
             add {
-                this.bi = ((WS_LAC_TestLockoutCompletedEventHandler)(System.Delegate.Combine(this.bi, value)));
+                this.WS_LAC_TestLockoutCompletedHandler = ((WS_LAC_TestLockoutCompletedEventHandler)(System.Delegate.Combine(this.WS_LAC_TestLockoutCompletedHandler, value)));
             }
             remove {
-                this.bi = ((WS_LAC_TestLockoutCompletedEventHandler)(System.Delegate.Remove(this.bi, value)));
+                this.WS_LAC_TestLockoutCompletedHandler = ((WS_LAC_TestLockoutCompletedEventHandler)(System.Delegate.Remove(this.WS_LAC_TestLockoutCompletedHandler, value)));
             }
         }
         

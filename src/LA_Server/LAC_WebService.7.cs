@@ -133,11 +133,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_DocsSync_GetRecordID_ListOperationCompleted(object arg)
         {
-            // If no az handler is attached the completed result is discarded.
-            if ((this.az != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_DocsSync_GetRecordID_ListCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.az(this,
+                this.WS_DocsSync_GetRecordID_ListCompletedHandler(this,
                     new WS_DocsSync_GetRecordID_ListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -172,10 +172,10 @@ namespace BrivaNor.Webservices.LA_Server
         {
             // With no return value, plain AsyncCompletedEventArgs is raised, carrying only Error,
             // Cancelled and UserState.
-            if ((this.ba != null))
+            if ((this.WS_DocsSync_Notify_LiteCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.ba(this,
+                this.WS_DocsSync_Notify_LiteCompletedHandler(this,
                     new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -215,11 +215,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_DocsSync_GetRecord_ListOperationCompleted(object arg)
         {
-            // If no bb handler is attached the completed result is discarded.
-            if ((this.bb != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_DocsSync_GetRecord_ListCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bb(this,
+                this.WS_DocsSync_GetRecord_ListCompletedHandler(this,
                     new WS_DocsSync_GetRecord_ListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -258,11 +258,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_LAC_ArchiveCheckOperationCompleted(object arg)
         {
-            // If no bc handler is attached the completed result is discarded.
-            if ((this.bc != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_LAC_ArchiveCheckCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bc(this,
+                this.WS_LAC_ArchiveCheckCompletedHandler(this,
                     new WS_LAC_ArchiveCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -301,11 +301,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_DocsSync_GetTerminalOperationCompleted(object arg)
         {
-            // If no bd handler is attached the completed result is discarded.
-            if ((this.bd != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_DocsSync_GetTerminalCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bd(this,
+                this.WS_DocsSync_GetTerminalCompletedHandler(this,
                     new WS_DocsSync_GetTerminalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -344,11 +344,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_DocsSync_TestTerminalOperationCompleted(object arg)
         {
-            // If no be handler is attached the completed result is discarded.
-            if ((this.be != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_DocsSync_TestTerminalCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.be(this,
+                this.WS_DocsSync_TestTerminalCompletedHandler(this,
                     new WS_DocsSync_TestTerminalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -393,11 +393,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_TS_GetTerminalOperationCompleted(object arg)
         {
-            // If no bf handler is attached the completed result is discarded.
-            if ((this.bf != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_TS_GetTerminalCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bf(this,
+                this.WS_TS_GetTerminalCompletedHandler(this,
                     new WS_TS_GetTerminalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -435,11 +435,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_Query_TableOperationCompleted(object arg)
         {
-            // If no bg handler is attached the completed result is discarded.
-            if ((this.bg != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_Query_TableCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bg(this,
+                this.WS_Query_TableCompletedHandler(this,
                     new WS_Query_TableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -476,11 +476,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_Query_GetSelectionOperationCompleted(object arg)
         {
-            // If no bh handler is attached the completed result is discarded.
-            if ((this.bh != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_Query_GetSelectionCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bh(this,
+                this.WS_Query_GetSelectionCompletedHandler(this,
                     new WS_Query_GetSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -515,11 +515,11 @@ namespace BrivaNor.Webservices.LA_Server
 
         private void OnWS_LAC_TestLockoutOperationCompleted(object arg)
         {
-            // If no bi handler is attached the completed result is discarded.
-            if ((this.bi != null))
+            // If no handler is attached the completed result is discarded.
+            if ((this.WS_LAC_TestLockoutCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.bi(this,
+                this.WS_LAC_TestLockoutCompletedHandler(this,
                     new WS_LAC_TestLockoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
