@@ -624,8 +624,6 @@ namespace BrivaNor.Webservices
 
         protected override WebRequest GetWebRequest(System.Uri uri)
         {
-            base.GetWebRequest(uri);
-
             HttpWebRequest request = (HttpWebRequest)base.GetWebRequest(uri);
             request.KeepAlive = false;
 
