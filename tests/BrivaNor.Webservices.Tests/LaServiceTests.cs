@@ -9,7 +9,7 @@ using static BrivaNor.Webservices.Tests.StandIn;
 
 namespace BrivaNor.Webservices.Tests
 {
-    /// <summary>Jobs 1-12: the LA server through LaService.</summary>
+    /// <summary>Calls to the LA server through LaService.</summary>
     public class LaServiceTests : IClassFixture<StandIn>
     {
         const float Version = 1.0f;
@@ -46,7 +46,7 @@ namespace BrivaNor.Webservices.Tests
             return newCu;
         }
 
-        [Fact] // job 1
+        [Fact]
         public void LaServiceCallsTheServerAtItsUrl()
         {
             DateTime time;
@@ -57,7 +57,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(DateTime.Today, la.WS_LAC_SOAP_Test(out time, out uptime));
         }
 
-        [Fact] // job 2
+        [Fact]
         public void ServerChecksAnswerAndTheLockOutFollowsTheFirmSetting()
         {
             DateTime time;
@@ -79,7 +79,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(0, status);
         }
 
-        [Fact] // job 3
+        [Fact]
         public void PracticeLookUpsReadWhatWasUploaded()
         {
             Service lts = Lts();
@@ -105,7 +105,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("-1", statusText);
         }
 
-        [Fact] // job 4
+        [Fact]
         public void LogOnOpensAConnectionThatLogOffCloses()
         {
             int connection = LogOn();
@@ -123,7 +123,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("not open", statusText);
         }
 
-        [Fact] // job 5
+        [Fact]
         public void ClientsAreReadByCodeUniqueListAndSequenceNumber()
         {
             int connection = LogOn();
@@ -147,7 +147,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("No Client record", statusText);
         }
 
-        [Fact] // job 5
+        [Fact]
         public void MattersAndStaffAreReadByCodeUnique()
         {
             int connection = LogOn();
@@ -170,7 +170,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(1, Attribute(found, "count"));
         }
 
-        [Fact] // job 5
+        [Fact]
         public void TasksGenericRecordsAndSequenceNumbersFollowTheStore()
         {
             int connection = LogOn();
@@ -202,7 +202,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(0, status);
         }
 
-        [Fact] // job 6
+        [Fact]
         public void TimeEntriesAreSavedReplacedAndReadBack()
         {
             int connection = LogOn();
@@ -235,7 +235,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("No TimeEntry record", statusText);
         }
 
-        [Fact] // job 7
+        [Fact]
         public void CostRecoveriesAreSavedAndListed()
         {
             int connection = LogOn();
@@ -260,7 +260,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.DoesNotContain("Postage", Text(found));
         }
 
-        [Fact] // job 8
+        [Fact]
         public void MatterLedgerAnswersForTheMatterAsked()
         {
             byte[] ledger;
@@ -269,7 +269,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains(Firm, Text(ledger));
         }
 
-        [Fact] // job 9
+        [Fact]
         public void SyncNoticesAreTaken()
         {
             string answer;
@@ -278,7 +278,7 @@ namespace BrivaNor.Webservices.Tests
             la.WS_DocsSync_Notify_Lite("Matters");
         }
 
-        [Fact] // job 10
+        [Fact]
         public void DocumentSyncCallsAnswerWhatTheyAreSent()
         {
             byte[] security = Bytes("<Security/>"), answer;
@@ -297,7 +297,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal("", error);
         }
 
-        [Fact] // job 11
+        [Fact]
         public void QueriesAnswerWhatTheyAreSent()
         {
             byte[] answer;
@@ -307,7 +307,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("Open", Text(answer));
         }
 
-        [Fact] // job 12
+        [Fact]
         public void EveryOperationCompletesThroughItsEvent()
         {
             int connection = LogOn();

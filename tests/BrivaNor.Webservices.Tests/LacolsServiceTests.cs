@@ -7,7 +7,7 @@ using static BrivaNor.Webservices.Tests.StandIn;
 
 namespace BrivaNor.Webservices.Tests
 {
-    /// <summary>Jobs 19-24: the LACOLS server through LacolsService.</summary>
+    /// <summary>Calls to the LACOLS server through LacolsService.</summary>
     public class LacolsServiceTests : IClassFixture<StandIn>
     {
         static readonly byte[] Security = Bytes("<Security/>");
@@ -22,7 +22,7 @@ namespace BrivaNor.Webservices.Tests
             lacols = new LacolsService(standIn.LacolsUrl);
         }
 
-        [Fact] // job 19
+        [Fact]
         public void LacolsServiceCallsTheServerAtItsUrl()
         {
             DateTime time;
@@ -33,7 +33,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(DateTime.Today, moved.WS_LACOLS_SoapTest(out time, out uptime));
         }
 
-        [Fact] // job 20
+        [Fact]
         public void ServerChecksGiveTheServerTime()
         {
             DateTime time;
@@ -45,7 +45,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(0, lacols.WS_LACOLS_TestSettings(Security));
         }
 
-        [Fact] // job 21
+        [Fact]
         public void UploadedAccountsAreListedUnderAGrowingSequenceNumber()
         {
             Assert.Equal(0, lacols.WS_LACOLS_Maq_UploadAcct(Security, Bytes("<Account>062-000 1234</Account>"), out response));
@@ -60,7 +60,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("083-004 5678", Text(response));
         }
 
-        [Fact] // job 22
+        [Fact]
         public void PromotionsAnswer()
         {
             Assert.Equal(0, lacols.WS_GetPromoList(3, out response));
@@ -70,7 +70,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(0, code);
         }
 
-        [Fact] // job 23
+        [Fact]
         public void EachLoggedErrorGetsItsOwnUuid()
         {
             string first, second;
@@ -79,7 +79,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.NotEqual(Guid.Parse(first), Guid.Parse(second));
         }
 
-        [Fact] // job 24
+        [Fact]
         public void EveryOperationCompletesThroughItsEvent()
         {
             AsyncCompletedEventArgs[] all = CompleteEveryOperation(lacols);

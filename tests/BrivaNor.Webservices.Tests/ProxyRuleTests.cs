@@ -13,7 +13,7 @@ using static BrivaNor.Webservices.Tests.StandIn;
 
 namespace BrivaNor.Webservices.Tests
 {
-    /// <summary>The rules that every job rests on: URLs and credentials, failures, cancelling, KeepAlive.</summary>
+    /// <summary>The rules that every call rests on: URLs and credentials, failures, cancelling, KeepAlive.</summary>
     public class ProxyRuleTests : IClassFixture<StandIn>
     {
         readonly StandIn standIn;

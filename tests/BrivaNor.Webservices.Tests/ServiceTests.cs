@@ -8,7 +8,7 @@ using static BrivaNor.Webservices.Tests.StandIn;
 
 namespace BrivaNor.Webservices.Tests
 {
-    /// <summary>Jobs 13-18: the LTS server through Service.</summary>
+    /// <summary>Calls to the LTS server through Service.</summary>
     public class ServiceTests : IClassFixture<StandIn>
     {
         static readonly byte[] Auth = Bytes("<Authentication/>");
@@ -22,7 +22,7 @@ namespace BrivaNor.Webservices.Tests
             lts = new Service { Url = standIn.LtsUrl };
         }
 
-        [Fact] // job 13
+        [Fact]
         public void ServiceMovedToAnotherLocalServerCallsIt()
         {
             Service moved = new Service();
@@ -31,7 +31,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal("Client", (string)XElement.Parse(Text(moved.SaveClients(Auth, Bytes("<Client/>")))).Attribute("kind"));
         }
 
-        [Fact] // job 14
+        [Fact]
         public void FirmSettingsAreKeptAndReadBack()
         {
             lts.SetFirmMacAddress(Auth, "00-1A-2B-3C-4D-5E");
@@ -59,7 +59,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal("True", (string)details.Element("ReSynchStatus"));
         }
 
-        [Fact] // job 15
+        [Fact]
         public void EveryUploadIsKeptUnderItsKindAndANewSequenceNumber()
         {
             Func<byte[], byte[], byte[]>[] uploads =
@@ -84,7 +84,7 @@ namespace BrivaNor.Webservices.Tests
             }
         }
 
-        [Fact] // job 16
+        [Fact]
         public void DownloadsListAKindAndItsChangesAfterASequenceNumber()
         {
             Func<byte[], byte[], byte[]>[] saves =
@@ -116,7 +116,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("Ann Lee", Text(lts.GetStaffs(Auth, Bytes("<Filter/>"))));
         }
 
-        [Fact] // job 17
+        [Fact]
         public void CostRecoveriesAndTimeEntriesDownloadByUuidSequenceNumberAndLatest()
         {
             string uuid = Guid.NewGuid().ToString();
@@ -140,7 +140,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Contains("Letter", Text(lts.GetLastMatterTimeEntries(Auth, 0, 1)));
         }
 
-        [Fact] // job 18
+        [Fact]
         public void EveryOperationCompletesThroughItsEvent()
         {
             AsyncCompletedEventArgs[] all = CompleteEveryOperation(lts);
@@ -157,7 +157,7 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(1, Attribute(list.Result, "count"));
         }
 
-        [Fact] // job 25
+        [Fact]
         public void ServerTestAnswersWithItsTimeAtOnceAndThroughItsEvent()
         {
             Assert.Equal(DateTime.Today, ((DateTime)XElement.Parse(lts.Test()).Attribute("Now")).Date);
