@@ -77,7 +77,7 @@ namespace BrivaNor.Webservices.StandIn
             }
             catch (Exception e)
             {
-                context.Response.StatusCode = 500;
+                context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
                 reply = Envelope(w =>
                 {
                     w.WriteStartElement("soap", "Fault", SoapNs);
