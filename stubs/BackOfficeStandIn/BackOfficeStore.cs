@@ -97,6 +97,7 @@ namespace BrivaNor.Webservices.StandIn
 
                 // A failure goes to the status pair where the call has one, else to the error pair.
                 string failed = outputs.Any(o => o.Key == "StatusNumber") ? "Status" : "Error";
+                int uptime = (int)(DateTime.Now - started).TotalSeconds;
                 int highest = records.Where(r => kind == null || r.Kind == kind).Select(r => r.USN).DefaultIfEmpty(0).Max();
                 object[] results = new object[outputs.Count];
                 for (int i = 0; i < outputs.Count; i++)
@@ -116,7 +117,7 @@ namespace BrivaNor.Webservices.StandIn
                     else if (type == typeof(DateTime))
                         value = DateTime.Now;
                     else if (name.Contains("Uptime"))
-                        value = (int)(DateTime.Now - started).TotalSeconds;
+                        value = uptime;
                     else if (name == "TS_ConnectionID")
                         value = connection;
                     else if (type == typeof(string) && name.Contains("UUID"))
@@ -131,7 +132,7 @@ namespace BrivaNor.Webservices.StandIn
                         value = new XElement("Records", new XAttribute("kind", kind), new XAttribute("count", read.Count), new XAttribute("maxUSN", highest),
                             read.Select(r => new XElement("Record", new XAttribute("CU", r.CU), new XAttribute("USN", r.USN), r.Payload.Elements())));
                     else if (text && op == "Test")
-                        value = new XElement("Test", new XAttribute("Now", DateTime.Now), new XAttribute("Uptime", (int)(DateTime.Now - started).TotalSeconds));
+                        value = new XElement("Test", new XAttribute("Now", DateTime.Now), new XAttribute("Uptime", uptime));
                     else if (text && op == "WS_TS_GetUpdateSeqNumbers")
                         value = new XElement("UpdateSeqNumbers", records.GroupBy(r => r.Kind)
                             .Select(g => new XElement("Kind", new XAttribute("name", g.Key), new XAttribute("USN", g.Max(r => r.USN)))));

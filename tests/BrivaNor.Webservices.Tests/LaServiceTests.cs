@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Net;
-using System.Threading;
 using BrivaNor.Webservices.LA_Server;
 using BrivaNor.Webservices.LTS_Server;
 using Xunit;
@@ -315,23 +314,17 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(51, all.Length);
             Assert.All(all, e => Values(e));
 
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            WS_TS_Staff_LoginCompletedEventArgs login = null;
-            la.WS_TS_Staff_LoginCompleted += (sender, e) => { login = e; done.Set(); };
-            la.WS_TS_Staff_LoginAsync(Version, Tag, Firm, "jsmith", "secret", "PC1");
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+            WS_TS_Staff_LoginCompletedEventArgs login = Complete<WS_TS_Staff_LoginCompletedEventArgs>(h => la.WS_TS_Staff_LoginCompleted += h.Invoke,
+                () => la.WS_TS_Staff_LoginAsync(Version, Tag, Firm, "jsmith", "secret", "PC1"));
             Assert.Equal(0, login.Result);
             Assert.True(login.TS_ConnectionID > connection);
             Assert.Contains("jsmith", Text(login.StaffDetails));
 
-            done.Reset();
             int usn;
             int cu = SaveTimeEntry(0, "Sync entry", login.TS_ConnectionID, out usn);
             SaveTimeEntry(0, "Another entry", login.TS_ConnectionID, out usn);
-            WS_TS_SaveTimeEntryCompletedEventArgs saved = null;
-            la.WS_TS_SaveTimeEntryCompleted += (sender, e) => { saved = e; done.Set(); };
-            la.WS_TS_SaveTimeEntryAsync(Version, Tag, Firm, cu, "<TimeEntry/>", "Async entry", "", login.TS_ConnectionID);
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+            WS_TS_SaveTimeEntryCompletedEventArgs saved = Complete<WS_TS_SaveTimeEntryCompletedEventArgs>(h => la.WS_TS_SaveTimeEntryCompleted += h.Invoke,
+                () => la.WS_TS_SaveTimeEntryAsync(Version, Tag, Firm, cu, "<TimeEntry/>", "Async entry", "", login.TS_ConnectionID));
             Assert.Equal(cu, saved.TimeEntry_Return_CodeUnique);
             Assert.Equal(usn + 1, saved.TimeEntry_Return_LACUSN);
             byte[] found;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Threading;
 using BrivaNor.Webservices.LACOLS_Server;
 using Xunit;
 using static BrivaNor.Webservices.Tests.StandIn;
@@ -86,11 +85,8 @@ namespace BrivaNor.Webservices.Tests
             Assert.Equal(8, all.Length);
             Assert.All(all, e => Values(e));
 
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            WS_LACOLS_Maq_UploadAcctCompletedEventArgs uploaded = null;
-            lacols.WS_LACOLS_Maq_UploadAcctCompleted += (sender, e) => { uploaded = e; done.Set(); };
-            lacols.WS_LACOLS_Maq_UploadAcctAsync(Security, Bytes("<Account>Async</Account>"));
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+            WS_LACOLS_Maq_UploadAcctCompletedEventArgs uploaded = Complete<WS_LACOLS_Maq_UploadAcctCompletedEventArgs>(h => lacols.WS_LACOLS_Maq_UploadAcctCompleted += h.Invoke,
+                () => lacols.WS_LACOLS_Maq_UploadAcctAsync(Security, Bytes("<Account>Async</Account>")));
             Assert.Equal(0, uploaded.Result);
             lacols.WS_LACOLS_Maq_Accts_GetSeqNum(Security, Bytes("<Accounts/>"), out response);
             Assert.Equal(Attribute(uploaded.LACOLS_Response, "USN"), Attribute(response, "maxUSN"));

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Web.Services.Protocols;
 using BrivaNor.Webservices.LA_Server;
 using BrivaNor.Webservices.LACOLS_Server;
@@ -113,16 +112,6 @@ namespace BrivaNor.Webservices.Tests
             Assert.False(new LaRequests(standIn.LaUrl).Request(uri).KeepAlive);
             Assert.False(new LacolsRequests(standIn.LacolsUrl).Request(uri).KeepAlive);
             Assert.True(((HttpWebRequest)WebRequest.Create(uri)).KeepAlive);
-        }
-
-        static AsyncCompletedEventArgs Complete<TArgs>(Action<Action<object, TArgs>> subscribe, Action start) where TArgs : AsyncCompletedEventArgs
-        {
-            AsyncCompletedEventArgs completed = null;
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            subscribe((sender, e) => { completed = e; done.Set(); });
-            start();
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)), "the completed event was not raised");
-            return completed;
         }
 
         sealed class LaRequests : LaService

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Threading;
 using System.Xml.Linq;
 using BrivaNor.Webservices.LTS_Server;
 using Xunit;
@@ -148,11 +147,8 @@ namespace BrivaNor.Webservices.Tests
             Assert.All(all, e => Values(e));
 
             int usn = Attribute(lts.SaveClients(Auth, Bytes("<Client>Async Client</Client>")), "USN");
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            GetClientsListCompletedEventArgs list = null;
-            lts.GetClientsListCompleted += (sender, e) => { list = e; done.Set(); };
-            lts.GetClientsListAsync(Auth, usn - 1);
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+            GetClientsListCompletedEventArgs list = Complete<GetClientsListCompletedEventArgs>(h => lts.GetClientsListCompleted += h.Invoke,
+                () => lts.GetClientsListAsync(Auth, usn - 1));
             Assert.Contains("Async Client", Text(list.Result));
             Assert.Equal(1, Attribute(list.Result, "count"));
         }
@@ -161,11 +157,7 @@ namespace BrivaNor.Webservices.Tests
         public void ServerTestAnswersWithItsTimeAtOnceAndThroughItsEvent()
         {
             Assert.Equal(DateTime.Today, ((DateTime)XElement.Parse(lts.Test()).Attribute("Now")).Date);
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            TestCompletedEventArgs tested = null;
-            lts.TestCompleted += (sender, e) => { tested = e; done.Set(); };
-            lts.TestAsync();
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+            TestCompletedEventArgs tested = Complete<TestCompletedEventArgs>(h => lts.TestCompleted += h.Invoke, () => lts.TestAsync());
             Assert.InRange((int)XElement.Parse(tested.Result).Attribute("Uptime"), 0, 3600);
         }
     }

@@ -77,6 +77,17 @@ namespace BrivaNor.Webservices.Tests
             }).ToArray();
         }
 
+        /// <summary>Subscribes to a ...Completed event, starts the call and returns the event args it raises.</summary>
+        public static TArgs Complete<TArgs>(Action<Action<object, TArgs>> subscribe, Action start) where TArgs : AsyncCompletedEventArgs
+        {
+            TArgs completed = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            subscribe((sender, e) => { completed = e; done.Set(); });
+            start();
+            Assert.True(done.Wait(TimeSpan.FromSeconds(20)), "the completed event was not raised");
+            return completed;
+        }
+
         /// <summary>Each public value the event args carry (Result and the out values), read as a caller would.</summary>
         public static object[] Values(AsyncCompletedEventArgs args) =>
             args.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Select(p => p.GetValue(args)).ToArray();
